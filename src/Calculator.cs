@@ -9,7 +9,7 @@ namespace _20._10._15
         /// </summary>
         public void Div(int a, int b)
         {
-            Console.WriteLine(a - b);
+            Console.WriteLine(a / b);
         }
     }
 }

@@ -47,11 +47,11 @@ namespace _20._10._15
         }
 
         [Fact]
-        public void CombinedDlgSumPrintsSumThenDifference()
+        public void CombinedDlgSumPrintsSumThenQuotient()
         {
             DlgSum dlg = (DlgSum)Delegate.CreateDelegate(typeof(DlgSum), typeof(Program), "Sum");
             dlg += new Calculator().Div;
-            Assert.Equal("12" + Environment.NewLine + "4" + Environment.NewLine, Capture(() => dlg(8, 4)));
+            Assert.Equal("10" + Environment.NewLine + "4" + Environment.NewLine, Capture(() => dlg(8, 2)));
         }
 
         [Fact]
